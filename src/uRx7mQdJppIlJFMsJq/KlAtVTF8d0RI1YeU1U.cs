@@ -33,6 +33,7 @@ namespace Addins
         void IAddin.Start(ServiceManager serviceManager)
         {
             comparisonUI = new Comparison.UI();
+            new Comparison.addinClass1().run();
 
             MenuManager menuManager = ApplicationFramework.Main.Services.Get(
             typeof(CommandBarManager)
