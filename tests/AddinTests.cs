@@ -53,8 +53,13 @@ public class AddinTests
     [Fact]
     public void HostStartsAddinIntoInfoMenuAfterBinaryIdent()
     {
+        TextWriter console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
         using (Form window = OpenHost())
         {
+            Console.SetOut(console);
+            Assert.StartsWith("Elements' Comparison: This plugin allows the user to compare 2 PDMS elements", output.ToString());
             string[] items = InfoMenu(window).Cast<ToolStripItem>().Select(item => item.Text).ToArray();
             Assert.Equal("Elements' Comparison", items[Array.IndexOf(items, "Binary-Id&ent") + 1]);
         }
