@@ -136,6 +136,7 @@ public class AddinTests
         {
             Control ui = Open(window, "Elements' Comparison").Controls[0];
             Click(ui, "fromCE1");
+            MakeCurrent(window, 2);
             Click(ui, "Compare");
             Click(ui, "Element1");
             MakeCurrent(window, 1);
@@ -143,6 +144,7 @@ public class AddinTests
             Click(ui, "button1");
             Assert.Equal(48, Rows(ui, "ElementList1").Count);
             Assert.Equal(48, Rows(ui, "ElementList2").Count);
+            Assert.Equal("/P-101A", Rows(ui, "ElementList1")[0].SubItems[1].Text);
             int duty = Rows(ui, "ElementList1").Cast<ListViewItem>().ToList().FindIndex(row => row.Text == "DUTY");
             Assert.Equal("CONTINUOUS", Rows(ui, "ElementList1")[duty].SubItems[1].Text);
             Assert.Equal("DUTY", Rows(ui, "ElementList2")[duty].Text);
@@ -164,6 +166,10 @@ public class AddinTests
             Assert.Equal("", Field<Label>(ui, "CE1TextBox").Text);
             Assert.False(Field<Button>(ui, "Element1").Enabled);
             Assert.Equal(System.Drawing.Color.FromArgb(217, 217, 217), Field<Button>(ui, "Element1").BackColor);
+            Click(ui, "fromCE2");
+            Click(ui, "Element2");
+            Click(ui, "Compare");
+            Assert.Empty(Rows(ui, "ElementList1"));
         }
     }
 

@@ -42,6 +42,8 @@ namespace Comparison
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.LinkLabel linkLabel1;
         private System.Windows.Forms.Button RefreshButton;
+        private DbElement CE1;
+        private DbElement CE2;
 
         public UI()
         {
@@ -171,12 +173,14 @@ namespace Comparison
 
         private void fromCE1_Click(object sender, System.EventArgs e)
         {
+            CE1 = CurrentElement.Element;
             CE1TextBox.Text = CurrentElement.Element.Name + " " + CurrentElement.Element.GetAsString(DbAttributeInstance.TYPE) + " (" + CurrentElement.Element.ElementId.ToString() + ")";
             Element1.Enabled = true;
         }
 
         private void fromCE2_Click(object sender, System.EventArgs e)
         {
+            CE2 = CurrentElement.Element;
             CE2TextBox.Text = CurrentElement.Element.Name + " " + CurrentElement.Element.GetAsString(DbAttributeInstance.TYPE) + " (" + CurrentElement.Element.ElementId.ToString() + ")";
             Element2.Enabled = true;
         }
@@ -189,15 +193,15 @@ namespace Comparison
         private void button1_Click(object sender, System.EventArgs e)
         {
 
-            if (Element1.Enabled)
+            if (Element1.Enabled && CE1 != null)
             {
-                DbElement E2 = Aveva.Pdms.Shared.CurrentElement.Element;
-                displayAttributes(ElementList1, E2);
+                DbElement E1 = CE1;
+                displayAttributes(ElementList1, E1);
             }
-            if (Element2.Enabled)
+            if (Element2.Enabled && CE2 != null)
             {
-                DbElement E1 = Aveva.Pdms.Shared.CurrentElement.Element;
-                displayAttributes(ElementList2, E1);
+                DbElement E2 = CE2;
+                displayAttributes(ElementList2, E2);
             }
         }
 
@@ -220,6 +224,8 @@ namespace Comparison
             Element2.Enabled = false;
             CE1TextBox.Text = "";
             CE2TextBox.Text = "";
+            CE1 = null;
+            CE2 = null;
         }
 
         protected override void Dispose(bool disposing)
