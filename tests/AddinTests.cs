@@ -141,7 +141,7 @@ public class AddinTests
             Click(ui, "Element1");
             MakeCurrent(window, 1);
             Click(ui, "fromCE2");
-            Click(ui, "button1");
+            Click(ui, "ListAttributesButton");
             Assert.Equal(48, Rows(ui, "ElementList1").Count);
             Assert.Equal(48, Rows(ui, "ElementList2").Count);
             Assert.Equal("/P-101A", Rows(ui, "ElementList1")[0].SubItems[1].Text);

@@ -29,7 +29,7 @@ namespace Comparison
         private System.Windows.Forms.Button Element2;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Button Compare;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button ListAttributesButton;
         private System.Windows.Forms.ColumnHeader columnHeader5;
         private System.Windows.Forms.ColumnHeader columnHeader6;
         private System.Windows.Forms.ColumnHeader columnHeader7;
@@ -187,10 +187,10 @@ namespace Comparison
 
         private void Compare_Click(object sender, System.EventArgs e)
         {
-            button1_Click(null, null);
+            ListAttributes_Click(null, null);
         }
 
-        private void button1_Click(object sender, System.EventArgs e)
+        private void ListAttributes_Click(object sender, System.EventArgs e)
         {
 
             if (Element1.Enabled && CE1 != null)
@@ -254,7 +254,7 @@ namespace Comparison
             this.Element2 = new System.Windows.Forms.Button();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.Compare = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.ListAttributesButton = new System.Windows.Forms.Button();
             this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader7 = new System.Windows.Forms.ColumnHeader();
@@ -309,9 +309,9 @@ namespace Comparison
             this.Compare.Location = new System.Drawing.Point(210, 75);
             this.Compare.Size = new System.Drawing.Size(90, 25);
             this.Compare.Text = "Compare";
-            this.button1.Location = new System.Drawing.Point(310, 75);
-            this.button1.Size = new System.Drawing.Size(110, 25);
-            this.button1.Text = "List attributes";
+            this.ListAttributesButton.Location = new System.Drawing.Point(310, 75);
+            this.ListAttributesButton.Size = new System.Drawing.Size(110, 25);
+            this.ListAttributesButton.Text = "List attributes";
             this.RefreshButton.Location = new System.Drawing.Point(430, 75);
             this.RefreshButton.Size = new System.Drawing.Size(90, 25);
             this.RefreshButton.Text = "Refresh";
@@ -331,7 +331,7 @@ namespace Comparison
             this.fromCE1.Click += new System.EventHandler(this.fromCE1_Click);
             this.fromCE2.Click += new System.EventHandler(this.fromCE2_Click);
             this.Compare.Click += new System.EventHandler(this.Compare_Click);
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.ListAttributesButton.Click += new System.EventHandler(this.ListAttributes_Click);
             this.RefreshButton.Click += new System.EventHandler(this.Refresh_Click);
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             this.Validating += new System.ComponentModel.CancelEventHandler(this.UI_Validating);
@@ -344,7 +344,7 @@ namespace Comparison
             this.Controls.Add(this.Element1);
             this.Controls.Add(this.Element2);
             this.Controls.Add(this.Compare);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.ListAttributesButton);
             this.Controls.Add(this.linkLabel1);
             this.Controls.Add(this.RefreshButton);
         }
