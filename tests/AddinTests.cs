@@ -101,8 +101,8 @@ public class AddinTests
             Click(ui, "fromCE1");
             MakeCurrent(window, 2);
             Click(ui, "fromCE2");
-            Assert.Equal("/P-101A EQUI (=8193/1021)", Field<Label>(ui, "CE1TextBox").Text);
-            Assert.Equal("/100-B-1 PIPE (=8193/2307)", Field<Label>(ui, "CE2TextBox").Text);
+            Assert.Equal("/P-101A EQUI (=8193/1021)", Field<Label>(ui, "CE1Label").Text);
+            Assert.Equal("/100-B-1 PIPE (=8193/2307)", Field<Label>(ui, "CE2Label").Text);
             Assert.True(Field<Button>(ui, "Element1").Enabled);
             Assert.True(Field<Button>(ui, "Element2").Enabled);
         }
@@ -163,7 +163,7 @@ public class AddinTests
             Click(ui, "RefreshButton");
             Click(ui, "Compare");
             Assert.Empty(Rows(ui, "ElementList1"));
-            Assert.Equal("", Field<Label>(ui, "CE1TextBox").Text);
+            Assert.Equal("", Field<Label>(ui, "CE1Label").Text);
             Assert.False(Field<Button>(ui, "Element1").Enabled);
             Assert.Equal(System.Drawing.Color.FromArgb(217, 217, 217), Field<Button>(ui, "Element1").BackColor);
             Click(ui, "fromCE2");

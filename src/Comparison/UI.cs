@@ -23,8 +23,8 @@ namespace Comparison
         private System.Windows.Forms.ColumnHeader columnHeader4;
         private System.Windows.Forms.Button fromCE1;
         private System.Windows.Forms.Button fromCE2;
-        private System.Windows.Forms.Label CE1TextBox;
-        private System.Windows.Forms.Label CE2TextBox;
+        private System.Windows.Forms.Label CE1Label;
+        private System.Windows.Forms.Label CE2Label;
         private System.Windows.Forms.Button Element1;
         private System.Windows.Forms.Button Element2;
         private System.Windows.Forms.SplitContainer splitContainer1;
@@ -174,14 +174,14 @@ namespace Comparison
         private void fromCE1_Click(object sender, System.EventArgs e)
         {
             CE1 = CurrentElement.Element;
-            CE1TextBox.Text = CurrentElement.Element.Name + " " + CurrentElement.Element.GetAsString(DbAttributeInstance.TYPE) + " (" + CurrentElement.Element.ElementId.ToString() + ")";
+            CE1Label.Text = CurrentElement.Element.Name + " " + CurrentElement.Element.GetAsString(DbAttributeInstance.TYPE) + " (" + CurrentElement.Element.ElementId.ToString() + ")";
             Element1.Enabled = true;
         }
 
         private void fromCE2_Click(object sender, System.EventArgs e)
         {
             CE2 = CurrentElement.Element;
-            CE2TextBox.Text = CurrentElement.Element.Name + " " + CurrentElement.Element.GetAsString(DbAttributeInstance.TYPE) + " (" + CurrentElement.Element.ElementId.ToString() + ")";
+            CE2Label.Text = CurrentElement.Element.Name + " " + CurrentElement.Element.GetAsString(DbAttributeInstance.TYPE) + " (" + CurrentElement.Element.ElementId.ToString() + ")";
             Element2.Enabled = true;
         }
 
@@ -222,8 +222,8 @@ namespace Comparison
             Element2.BackColor = System.Drawing.Color.FromArgb(217, 217, 217);
             Element1.Enabled = false;
             Element2.Enabled = false;
-            CE1TextBox.Text = "";
-            CE2TextBox.Text = "";
+            CE1Label.Text = "";
+            CE2Label.Text = "";
             CE1 = null;
             CE2 = null;
         }
@@ -248,8 +248,8 @@ namespace Comparison
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
             this.fromCE1 = new System.Windows.Forms.Button();
             this.fromCE2 = new System.Windows.Forms.Button();
-            this.CE1TextBox = new System.Windows.Forms.Label();
-            this.CE2TextBox = new System.Windows.Forms.Label();
+            this.CE1Label = new System.Windows.Forms.Label();
+            this.CE2Label = new System.Windows.Forms.Label();
             this.Element1 = new System.Windows.Forms.Button();
             this.Element2 = new System.Windows.Forms.Button();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -291,13 +291,13 @@ namespace Comparison
             this.fromCE1.Location = new System.Drawing.Point(10, 10);
             this.fromCE1.Size = new System.Drawing.Size(90, 25);
             this.fromCE1.Text = "from CE 1";
-            this.CE1TextBox.Location = new System.Drawing.Point(110, 15);
-            this.CE1TextBox.Size = new System.Drawing.Size(440, 20);
+            this.CE1Label.Location = new System.Drawing.Point(110, 15);
+            this.CE1Label.Size = new System.Drawing.Size(440, 20);
             this.fromCE2.Location = new System.Drawing.Point(10, 40);
             this.fromCE2.Size = new System.Drawing.Size(90, 25);
             this.fromCE2.Text = "from CE 2";
-            this.CE2TextBox.Location = new System.Drawing.Point(110, 45);
-            this.CE2TextBox.Size = new System.Drawing.Size(440, 20);
+            this.CE2Label.Location = new System.Drawing.Point(110, 45);
+            this.CE2Label.Size = new System.Drawing.Size(440, 20);
             this.Element1.Location = new System.Drawing.Point(10, 75);
             this.Element1.Size = new System.Drawing.Size(90, 25);
             this.Element1.Text = "Element 1";
@@ -339,8 +339,8 @@ namespace Comparison
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.fromCE1);
             this.Controls.Add(this.fromCE2);
-            this.Controls.Add(this.CE1TextBox);
-            this.Controls.Add(this.CE2TextBox);
+            this.Controls.Add(this.CE1Label);
+            this.Controls.Add(this.CE2Label);
             this.Controls.Add(this.Element1);
             this.Controls.Add(this.Element2);
             this.Controls.Add(this.Compare);
