@@ -195,13 +195,11 @@ namespace Comparison
 
             if (Element1.Enabled && CE1 != null)
             {
-                DbElement E1 = CE1;
-                displayAttributes(ElementList1, E1);
+                displayAttributes(ElementList1, CE1);
             }
             if (Element2.Enabled && CE2 != null)
             {
-                DbElement E2 = CE2;
-                displayAttributes(ElementList2, E2);
+                displayAttributes(ElementList2, CE2);
             }
         }
 
